@@ -40,9 +40,8 @@ public class PlayerController : MonoBehaviour {
 			}
 		}
 		
-		// Launches only while that finger moves over the button.
 		if ( ates.HitTest(Input.GetTouch(0).position) ){
-			if(Input.GetTouch(0).phase == TouchPhase.Moved){
+			if(Input.GetTouch(0).phase == TouchPhase.Began){
 				flight.WeaponControl.LaunchWeapon();
 			}
 		}
